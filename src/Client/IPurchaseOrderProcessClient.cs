@@ -1,0 +1,77 @@
+using Furion.DependencyInjection;
+using System.ComponentModel;
+using RenneVik.Client;
+using RenneVik.Request;
+using RenneVik.Warehouse.Request;
+using RenneVik.Warehouse.Response;
+
+namespace RenneVik.Warehouse.Client;
+
+/// <summary>
+/// 采购订单流程明细访问客户端类
+/// </summary>
+[Description("采购订单流程明细访问客户端类")]
+public interface IPurchaseOrderProcessClient :
+    ISetClient<SetPurchaseOrderProcessRequest>,
+    IClient, ITransient, IPrivateDependency
+{
+    #region 增删改查
+
+    #region 查
+
+    /// <summary>
+    /// 获取采购订单流程明细分页列表
+    /// </summary>
+    /// <param name="request">分页请求参数</param>
+    /// <returns>采购订单流程明细分页结果</returns>
+    [DisplayName("获取采购订单流程明细分页列表")]
+    Task<IPagedList<PurchaseOrderProcessItemResponse>> PageAsync(PagePurchaseOrderProcessRequest request,
+        CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 获取采购订单流程明细列表
+    /// </summary>
+    /// <param name="request">列表请求参数</param>
+    /// <returns>采购订单流程明细列表</returns>
+    [DisplayName("获取采购订单流程明细列表")]
+    Task<IEnumerable<PurchaseOrderProcessItemResponse>> GetListAsync(ListPurchaseOrderProcessRequest request,
+        CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 获取单条采购订单流程明细对象实例
+    /// </summary>
+    /// <param name="request">主键参数</param>
+    /// <returns>采购订单流程明细对象实例</returns>
+    [DisplayName("获取单条采购订单流程明细对象实例")]
+    Task<PurchaseOrderProcessResponse?> GetAsync(KeyPurchaseOrderProcessRequest request,
+        CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 设置采购订单流程明细启/禁用状态
+    /// </summary>
+    /// <param name="request">禁用启用参数</param>
+    /// <returns>是否成功</returns>
+    [DisplayName("设置采购订单流程明细启/禁用状态")]
+    Task<bool> SetStatusAsync(SetPurchaseOrderStatusRequest request, CancellationToken cancellationToken = default);
+    #endregion
+
+    #region 增删改
+
+    /// <summary>
+    /// 数据同步
+    /// </summary>
+    /// <param name="request">新增/编辑请求参数</param>
+    /// <returns>是否成功</returns>
+    Task<bool> SyncAsync(SyncRequest<SetPurchaseOrderProcessRequest> request, CancellationToken cancellationToken = default);
+    /// <summary>
+    /// 删除采购订单流程明细
+    /// </summary>
+    /// <param name="request">主键请求参数</param>
+    /// <returns>是否成功</returns>
+    [DisplayName("删除采购订单流程明细")]
+    Task<bool> DeleteAsync(KeyPurchaseOrderProcessRequest request, CancellationToken cancellationToken = default);
+
+    #endregion
+
+    #endregion
+}

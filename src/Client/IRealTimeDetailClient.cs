@@ -1,0 +1,69 @@
+using Furion.DependencyInjection;
+using System.ComponentModel;
+using RenneVik.Client;
+using RenneVik.Request;
+using RenneVik.Warehouse.Request;
+using RenneVik.Warehouse.Response;
+
+namespace RenneVik.Warehouse.Client;
+
+/// <summary>
+/// 实时库存明细访问客户端类
+/// </summary>
+[Description("实时库存明细访问客户端类")]
+public interface IRealTimeDetailClient :
+    ISetClient<SetRealTimeDetailRequest>,
+    IClient, ITransient, IPrivateDependency
+{
+    #region 增删改查
+
+    #region 查
+
+    /// <summary>
+    /// 获取实时库存明细分页列表
+    /// </summary>
+    /// <param name="request">分页请求参数</param>
+    /// <returns>实时库存明细分页结果</returns>
+    [DisplayName("获取实时库存明细分页列表")]
+    Task<IPagedList<RealTimeDetailItemResponse>> PageAsync(PageRealTimeDetailRequest request,
+        CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 获取实时库存明细列表
+    /// </summary>
+    /// <param name="request">列表请求参数</param>
+    /// <returns>实时库存明细列表</returns>
+    [DisplayName("获取实时库存明细列表")]
+    Task<IEnumerable<RealTimeDetailItemResponse>> GetListAsync(ListRealTimeDetailRequest request,
+        CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 获取单条实时库存明细对象实例
+    /// </summary>
+    /// <param name="request">主键参数</param>
+    /// <returns>实时库存明细对象实例</returns>
+    [DisplayName("获取单条实时库存明细对象实例")]
+    Task<RealTimeDetailResponse?> GetAsync(KeyRealTimeDetailRequest request,
+        CancellationToken cancellationToken = default);
+    #endregion
+
+    #region 增删改
+
+    /// <summary>
+    /// 数据同步
+    /// </summary>
+    /// <param name="request">新增/编辑请求参数</param>
+    /// <returns>是否成功</returns>
+    Task<bool> SyncAsync(SyncRequest<SetRealTimeDetailRequest> request, CancellationToken cancellationToken = default);
+    /// <summary>
+    /// 删除实时库存明细
+    /// </summary>
+    /// <param name="request">主键请求参数</param>
+    /// <returns>是否成功</returns>
+    [DisplayName("删除实时库存明细")]
+    Task<bool> DeleteAsync(KeyRealTimeDetailRequest request, CancellationToken cancellationToken = default);
+
+    #endregion
+
+    #endregion
+}

@@ -1,0 +1,17 @@
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+
+namespace RenneVik.Warehouse.Request;
+
+/// <summary>
+/// 带退货记录主键请求类
+/// </summary>
+[Serializable, Description("带退货记录主键请求类"), DisplayName("带退货记录主键请求类")]
+public class KeyInRecordRefundRequest : IBaseId, IEntity, IRequest
+{
+    /// <summary>
+    /// 自增id
+    /// </summary>
+    [Display(Name = "自增id"), DisplayName("自增id"), Required(ErrorMessage = "{0}不能为空")]
+    public virtual long Id { get; set; }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+
+namespace RenneVik.Warehouse.Request;
+
+/// <summary>
+/// 带采购订单流程明细主键请求类
+/// </summary>
+[Serializable, Description("带采购订单流程明细主键请求类"), DisplayName("带采购订单流程明细主键请求类")]
+public class KeyPurchaseOrderProcessRequest : IBaseId, IEntity, IRequest
+{
+    /// <summary>
+    /// 采购订单流程明细表 获取或设置
+    /// </summary>
+    [Display(Name = "采购订单流程明细表" ), DisplayName("采购订单流程明细表"), Required(ErrorMessage = "{0}不能为空")]
+    public virtual long Id { get; set; }
+}

@@ -1,0 +1,18 @@
+namespace RenneVik.Warehouse.Request;
+
+/// <summary>
+/// 带物资仓储存储主键请求类
+/// </summary>
+[Serializable]
+[Description("带物资仓储存储主键请求类")]
+[DisplayName("带物资仓储存储主键请求类")]
+public class KeyRealTimeLocationRequest : IBaseId, IRequest
+{
+    /// <summary>
+    /// 主键
+    /// </summary>
+    [Display(Name = "主键")]
+    [DisplayName("主键")]
+    [Required(ErrorMessage = "{0}不能为空")]
+    public virtual long Id { get; set; }
+}

@@ -1,0 +1,15 @@
+using System.ComponentModel;
+
+using RenneVik.Request;
+
+namespace RenneVik.Warehouse.Request;
+
+/// <summary>
+/// 获取申领记录流程明细列表请求类
+/// </summary>
+[Description("获取申领记录流程明细列表请求类"), DisplayName("获取申领记录流程明细列表请求类")]
+[Serializable()]
+public class ListApplyListProcessRequest : IRequest
+{
+
+}

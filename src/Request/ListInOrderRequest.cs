@@ -1,0 +1,11 @@
+using System.ComponentModel;
+
+namespace RenneVik.Warehouse.Request;
+
+/// <summary>
+/// 获取入库单列表请求类
+/// </summary>
+[Serializable, Description("获取入库单列表请求类"), DisplayName("获取入库单列表请求类")]
+public class ListInOrderRequest : IRequest
+{
+}

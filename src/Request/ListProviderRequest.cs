@@ -1,0 +1,14 @@
+namespace RenneVik.Warehouse.Request;
+
+using System.ComponentModel;
+
+/// <summary>
+/// 获取供应商列表请求类
+/// </summary>
+[Serializable]
+[Description("获取供应商列表请求类")]
+[DisplayName("获取供应商列表请求类")]
+public class ListProviderRequest : IRequest
+{
+
+}

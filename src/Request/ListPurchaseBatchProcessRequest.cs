@@ -1,0 +1,14 @@
+namespace RenneVik.Warehouse.Request;
+
+using System.ComponentModel;
+
+/// <summary>
+/// 获取采购批次表流程明细列表请求类
+/// </summary>
+[Serializable]
+[Description("获取采购批次表流程明细列表请求类")]
+[DisplayName("获取采购批次表流程明细列表请求类")]
+public class ListPurchaseBatchProcessRequest : IRequest
+{
+
+}

@@ -1,0 +1,10 @@
+namespace RenneVik.Warehouse.Request;
+
+/// <summary>
+/// 获取采购深化合并为采购批次分页列表请求类
+/// </summary>
+[Serializable, Description("获取采购深化合并为采购批次分页列表请求类"), DisplayName("获取采购深化合并为采购批次分页列表请求类")]
+public class PagePurchaseBatchRequest  : PageRequest
+{
+    
+}

@@ -1,0 +1,10 @@
+namespace RenneVik.Warehouse.Request;
+
+/// <summary>
+/// 获取申领后生成的采购深化记录分页列表请求类
+/// </summary>
+[Serializable, Description("获取申领后生成的采购深化记录分页列表请求类"), DisplayName("获取申领后生成的采购深化记录分页列表请求类")]
+public class PagePurchaseDeepenRequest  : PageRequest
+{
+    
+}

@@ -1,0 +1,13 @@
+using System;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+
+namespace RenneVik.Warehouse.Request;
+
+/// <summary>
+/// 获取采购清单分页列表请求类
+/// </summary>
+[Serializable, Description("获取采购清单分页列表请求类"), DisplayName("获取采购清单分页列表请求类")]
+public class PagePurchaseListRequest : PageRequest
+{
+}

@@ -1,0 +1,11 @@
+namespace RenneVik.Warehouse.Request;
+
+/// <summary>
+/// 获取实时库存统计分页列表请求类
+/// </summary>
+[Serializable]
+[Description("获取实时库存统计分页列表请求类")]
+[DisplayName("获取实时库存统计分页列表请求类")]
+public class PageRealValueTimeStatRequest : PageRequest
+{
+}

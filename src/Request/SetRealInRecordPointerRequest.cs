@@ -1,0 +1,52 @@
+namespace RenneVik.Warehouse.Request;
+
+/// <summary>
+/// 设置实时入库指针请求类
+/// </summary>
+[Serializable]
+[Description("设置实时入库指针请求类")]
+[DisplayName("设置实时入库指针请求类")]
+public class SetRealInRecordPointerRequest : IProjectId, IBaseId, IRequest
+{
+    /// <summary>
+    /// 自增id
+    /// </summary>
+    [Display(Name = "自增id")]
+    [DisplayName("自增id")]
+    public virtual long Id { get; set; }
+
+    /// <summary>
+    /// 项目id
+    /// </summary>
+    [Display(Name = "项目id")]
+    [DisplayName("项目id")]
+    public virtual long ProjectId { get; set; }
+
+    /// <summary>
+    /// 材料id
+    /// </summary>
+    [Display(Name = "材料id")]
+    [DisplayName("材料id")]
+    public virtual long MaterialNameListId { get; set; }
+
+    /// <summary>
+    /// 对应入库ID
+    /// </summary>
+    [Display(Name = "对应入库ID")]
+    [DisplayName("对应入库ID")]
+    public virtual long InRecordId { get; set; }
+
+    /// <summary>
+    /// 结余库存量
+    /// </summary>
+    [Display(Name = "结余库存量")]
+    [DisplayName("结余库存量")]
+    public virtual decimal BalanceNum { get; set; }
+
+    /// <summary>
+    /// 采购单价
+    /// </summary>
+    [Display(Name = "采购单价")]
+    [DisplayName("采购单价")]
+    public virtual decimal SinglePrice { get; set; }
+}

@@ -1,0 +1,120 @@
+using System;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+
+namespace RenneVik.Warehouse.Response
+{
+    /// <summary>
+    /// 通知公告列表元素响应类
+    /// </summary>
+    [Serializable]
+    [Description("通知公告列表元素响应类")]
+    [DisplayName("通知公告列表元素响应类")]
+    public class NoticesItemResponse : IOwnerId, IEntity, IProjectId, IResponse
+    {
+        /// <summary>
+        /// 主键
+        /// </summary>
+        [Display(Name = "主键")]
+        [DisplayName("主键")]
+        public virtual long Id { get; set; }
+
+        /// <summary>
+        /// 标题
+        /// </summary>
+        [Display(Name = "标题")]
+        [DisplayName("标题")]
+        public virtual string Title { get; set; }
+
+        /// <summary>
+        /// 内容
+        /// </summary>
+        [Display(Name = "内容")]
+        [DisplayName("内容")]
+        public virtual string Content { get; set; }
+
+        /// <summary>
+        /// 有效期
+        /// </summary>
+        [Display(Name = "有效期")]
+        [DisplayName("有效期")]
+        public virtual DateTime ExpirationDate { get; set; }
+
+        /// <summary>
+        /// 发布部门
+        /// </summary>
+        [Display(Name = "发布部门")]
+        [DisplayName("发布部门")]
+        public virtual string PublishDept { get; set; }
+
+        /// <summary>
+        /// 企业ID
+        /// </summary>
+        [Display(Name = "企业ID")]
+        [DisplayName("企业ID")]
+        public virtual long OwnerId { get; set; }
+
+        /// <summary>
+        /// 企业ID
+        /// </summary>
+        [Display(Name = "企业ID")]
+        [DisplayName("企业ID")]
+        public virtual long ProjectId { get; set; }
+
+        /// <summary>
+        /// 备注
+        /// </summary>
+        [Display(Name = "备注")]
+        [DisplayName("备注")]
+        public virtual string Notes { get; set; }
+
+        /// <summary>
+        /// 状态
+        /// </summary>
+        [Display(Name = "状态")]
+        [DisplayName("状态")]
+        public virtual bool Status { get; set; }
+
+        /// <summary>
+        /// 来源)
+        /// </summary>
+        [Display(Name = "来源)")]
+        [DisplayName("来源)")]
+        public virtual int SourceType { get; set; }
+
+        /// <summary>
+        /// 创建人
+        /// </summary>
+        [Display(Name = "创建人")]
+        [DisplayName("创建人")]
+        public virtual long CreateBy { get; set; }
+
+        /// <summary>
+        /// 发布人姓名
+        /// </summary>
+        [Display(Name = "发布人姓名")]
+        [DisplayName("发布人姓名")]
+        public virtual string CreateUserName { get; set; }
+
+        /// <summary>
+        /// 创建日期
+        /// </summary>
+        [Display(Name = "创建日期")]
+        [DisplayName("创建日期")]
+        public virtual DateTime CreateTime { get; set; }
+
+        /// <summary>
+        /// 修改人
+        /// </summary>
+        [Display(Name = "修改人")]
+        [DisplayName("修改人")]
+        public virtual long ModifyBy { get; set; }
+
+        /// <summary>
+        /// 修改日期
+        /// </summary>
+        [Display(Name = "修改日期")]
+        [DisplayName("修改日期")]
+        public virtual DateTime ModifyTime { get; set; }
+    }
+}

@@ -1,0 +1,334 @@
+using System;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using RenneVik.Attributes;
+
+namespace RenneVik.Warehouse.Response;
+
+/// <summary>
+/// 采购订单对象响应类
+/// </summary>
+[Description("采购订单对象响应类")]
+[DisplayName("采购订单对象响应类")]
+[Serializable]
+public class PurchaseOrderResponse : IResponse, IEntity
+{
+    /// <summary>
+    /// 采购订单 Id
+    /// </summary>
+    [Display(Name = "采购订单 Id")]
+    [DisplayName("采购订单 Id")]
+    public virtual long Id { get; set; }
+
+    /// <summary>
+    /// 订单号
+    /// </summary>
+    [Display(Name = "订单号")]
+    [DisplayName("订单号")]
+    public virtual string OrderNo { get; set; }
+
+    /// <summary>
+    /// 订单总价
+    /// </summary>
+    [Display(Name = "订单总价")]
+    [DisplayName("订单总价")]
+    public virtual decimal TotalPrice { get; set; }
+
+    /// <summary>
+    /// 供应商 ID
+    /// </summary>
+    [Display(Name = "供应商 ID")]
+    [DisplayName("供应商 ID")]
+    public virtual long ProviderId { get; set; }
+
+    /// <summary>
+    /// 供应商联系人
+    /// </summary>
+    [Display(Name = "供应商联系人")]
+    [DisplayName("供应商联系人")]
+    public virtual string Contact { get; set; }
+
+    /// <summary>
+    /// 供应商联系电话
+    /// </summary>
+    [Display(Name = "供应商联系电话")]
+    [DisplayName("供应商联系电话")]
+    public virtual string Phone { get; set; }
+
+    /// <summary>
+    /// 供应商地址
+    /// </summary>
+    [Display(Name = "供应商地址")]
+    [DisplayName("供应商地址")]
+    public virtual string ProviderAddress { get; set; }
+
+    /// <summary>
+    /// 客户名称
+    /// </summary>
+    [Display(Name = "客户名称")]
+    [DisplayName("客户名称")]
+    public virtual string ClientName { get; set; }
+
+    /// <summary>
+    /// 客户地址
+    /// </summary>
+    [Display(Name = "客户地址")]
+    [DisplayName("客户地址")]
+    public virtual string ClientAddress { get; set; }
+
+    /// <summary>
+    /// 所属单位
+    /// </summary>
+    [Display(Name = "所属单位")]
+    [DisplayName("所属单位")]
+    public virtual string Department { get; set; }
+
+    /// <summary>
+    /// 收货地址
+    /// </summary>
+    [Display(Name = "收货地址")]
+    [DisplayName("收货地址")]
+    public virtual string Address { get; set; }
+
+    /// <summary>
+    /// 现场联系人
+    /// </summary>
+    [Display(Name = "现场联系人")]
+    [DisplayName("现场联系人")]
+    public virtual string SiteContact { get; set; }
+
+    /// <summary>
+    /// 下单日期
+    /// </summary>
+    [Display(Name = "下单日期")]
+    [DisplayName("下单日期")]
+    public virtual DateTime OrderDate { get; set; }
+
+    /// <summary>
+    /// 期望日期
+    /// </summary>
+    [Display(Name = "期望日期")]
+    [DisplayName("期望日期")]
+    public virtual DateTime ExpectedDate { get; set; }
+
+    /// <summary>
+    /// 过期日期
+    /// </summary>
+    [Display(Name = "过期日期")]
+    [DisplayName("过期日期")]
+    public virtual DateTime ExpiryDate { get; set; }
+
+    /// <summary>
+    /// 订单状态
+    /// </summary>
+    [Display(Name = "订单状态")]
+    [DisplayName("订单状态")]
+    public virtual RenneVik.Enums.PurchaseOrderStatus Status { get; set; }
+
+    /// <summary>
+    /// 审核天数
+    /// </summary>
+    [Display(Name = "审核天数")]
+    [DisplayName("审核天数")]
+    public virtual int AuditDays { get; set; }
+
+    /// <summary>
+    /// 下一个审核人序号：1~2
+    /// </summary>
+    [Display(Name = "下一个审核人序号：1~2")]
+    [DisplayName("下一个审核人序号：1~2")]
+    public virtual int NextAuditSequence { get; set; }
+
+    /// <summary>
+    /// 第1个审核人id
+    /// </summary>
+    [Display(Name = "第1个审核人id")]
+    [DisplayName("第1个审核人id")]
+    public virtual long Audit1By { get; set; }
+
+    /// <summary>
+    /// 第1个审核人姓名
+    /// </summary>
+    [Display(Name = "第1个审核人姓名")]
+    [DisplayName("第1个审核人姓名")]
+    public virtual string Audit1Name { get; set; }
+
+    ///<summary>
+    /// 第1个审核人结果:1通过;2拒绝
+    ///</summary>
+    [Display(Name = "第1个审核人结果:1通过;2拒绝")]
+    [DisplayName("第1个审核人结果:1通过;2拒绝")]
+    public virtual int Audit1Result { get; set; }
+
+    /// <summary>
+    /// 第1个审核人意见
+    /// </summary>
+    [Display(Name = "第1个审核人意见")]
+    [DisplayName("第1个审核人意见")]
+    public virtual string Audit1Remark { get; set; }
+
+    /// <summary>
+    /// 第1个审核人签名
+    /// </summary>
+    [Display(Name = "第1个审核人签名")]
+    [DisplayName("第1个审核人签名")]
+    [ImageAbsoluteUrl(true)]
+    public virtual string Audit1Sign { get; set; }
+
+    /// <summary>
+    /// 第2个审核人id
+    /// </summary>
+    [Display(Name = "第2个审核人id")]
+    [DisplayName("第2个审核人id")]
+    public virtual long Audit2By { get; set; }
+
+    /// <summary>
+    /// 第2个审核人姓名
+    /// </summary>
+    [Display(Name = "第2个审核人姓名")]
+    [DisplayName("第2个审核人姓名")]
+    public virtual string Audit2Name { get; set; }
+
+    ///<summary>
+    /// 第2个审核人结果:1通过;2拒绝
+    ///</summary>
+    [Display(Name = "第2个审核人结果:1通过;2拒绝")]
+    [DisplayName("第2个审核人结果:1通过;2拒绝")]
+    public virtual int Audit2Result { get; set; }
+
+    /// <summary>
+    /// 第2个审核人意见
+    /// </summary>
+    [Display(Name = "第2个审核人意见")]
+    [DisplayName("第2个审核人意见")]
+    public virtual string Audit2Remark { get; set; }
+
+    /// <summary>
+    /// 第2个审核人签名
+    /// </summary>
+    [Display(Name = "第2个审核人签名")]
+    [DisplayName("第2个审核人签名")]
+    [ImageAbsoluteUrl(true)]
+    public virtual string Audit2Sign { get; set; }
+
+    /// <summary>
+    /// 第3个审核人id
+    /// </summary>
+    [Display(Name = "第3个审核人id")]
+    [DisplayName("第3个审核人id")]
+    public virtual long Audit3By { get; set; }
+
+    /// <summary>
+    /// 第3个审核人姓名
+    /// </summary>
+    [Display(Name = "第3个审核人姓名")]
+    [DisplayName("第3个审核人姓名")]
+    public virtual string Audit3Name { get; set; }
+
+    ///<summary>
+    /// 第3个审核人结果:1通过;2拒绝
+    ///</summary>
+    [Display(Name = "第3个审核人结果:1通过;2拒绝")]
+    [DisplayName("第3个审核人结果:1通过;2拒绝")]
+    public virtual int Audit3Result { get; set; }
+
+    /// <summary>
+    /// 第3个审核人意见
+    /// </summary>
+    [Display(Name = "第3个审核人意见")]
+    [DisplayName("第3个审核人意见")]
+    public virtual string Audit3Remark { get; set; }
+
+    /// <summary>
+    /// 第3个审核人签名
+    /// </summary>
+    [Display(Name = "第3个审核人签名")]
+    [DisplayName("第3个审核人签名")]
+    [ImageAbsoluteUrl(true)]
+    public virtual string Audit3Sign { get; set; }
+
+    /// <summary>
+    /// 第4个审核人id
+    /// </summary>
+    [Display(Name = "第4个审核人id")]
+    [DisplayName("第4个审核人id")]
+    public virtual long Audit4By { get; set; }
+
+    /// <summary>
+    /// 第4个审核人姓名
+    /// </summary>
+    [Display(Name = "第4个审核人姓名")]
+    [DisplayName("第4个审核人姓名")]
+    public virtual string Audit4Name { get; set; }
+
+    ///<summary>
+    /// 第4个审核人结果:1通过;2拒绝
+    ///</summary>
+    [Display(Name = "第4个审核人结果:1通过;2拒绝")]
+    [DisplayName("第4个审核人结果:1通过;2拒绝")]
+    public virtual int Audit4Result { get; set; }
+
+    /// <summary>
+    /// 第4个审核人意见
+    /// </summary>
+    [Display(Name = "第4个审核人意见")]
+    [DisplayName("第4个审核人意见")]
+    public virtual string Audit4Remark { get; set; }
+
+    /// <summary>
+    /// 第4个审核人签名
+    /// </summary>
+    [Display(Name = "第4个审核人签名")]
+    [DisplayName("第4个审核人签名")]
+    [ImageAbsoluteUrl(true)]
+    public virtual string Audit4Sign { get; set; }
+
+    /// <summary>
+    /// 所属项目 ID
+    /// </summary>
+    [Display(Name = "所属项目 ID")]
+    [DisplayName("所属项目 ID")]
+    public virtual long ProjectId { get; set; }
+
+    /// <summary>
+    /// 项目名称
+    /// </summary>
+    [Display(Name = "项目名称")]
+    [DisplayName("项目名称")]
+    public virtual string ProjectName { get; set; }
+
+    /// <summary>
+    /// 创建人
+    /// </summary>
+    [Display(Name = "创建人")]
+    [DisplayName("创建人")]
+    public virtual long CreateBy { get; set; }
+
+    /// <summary>
+    /// 创建人姓名
+    /// </summary>
+    [Display(Name = "创建人姓名")]
+    [DisplayName("创建人姓名")]
+    public virtual string CreateUserName { get; set; }
+
+    /// <summary>
+    /// 创建时间
+    /// </summary>
+    [Display(Name = "创建时间")]
+    [DisplayName("创建时间")]
+    public virtual DateTime CreateTime { get; set; }
+
+    /// <summary>
+    /// 修改人
+    /// </summary>
+    [Display(Name = "修改人")]
+    [DisplayName("修改人")]
+    public virtual long ModifyBy { get; set; }
+
+    /// <summary>
+    /// 修改时间
+    /// </summary>
+    [Display(Name = "修改时间")]
+    [DisplayName("修改时间")]
+    public virtual DateTime ModifyTime { get; set; }
+}

@@ -1,0 +1,66 @@
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+
+namespace RenneVik.Warehouse.Response;
+
+/// <summary>
+/// 实时库存统计列表元素响应类
+/// </summary>
+[Description("实时库存统计列表元素响应类"), DisplayName("实时库存统计列表元素响应类")]
+[Serializable()]
+public class RealValueTimeStatItemResponse : IResponse
+{
+    /// <summary>
+    /// 自增id
+    /// </summary>
+    [Display(Name = "自增id"), DisplayName("自增id")]
+    public virtual Int64 Id { get; set; }
+
+    /// <summary>
+    /// 项目ID
+    /// </summary>
+    [Display(Name = "项目ID"), DisplayName("项目ID")]
+    public virtual Int64 ProjectId { get; set; }
+
+    /// <summary>
+    /// 材料id（为0则总数量)
+    /// </summary>
+    [Display(Name = "材料id（为0则总数量)"), DisplayName("材料id（为0则总数量)")]
+    public virtual Int64 MaterialNameListId { get; set; }
+
+    /// <summary>
+    /// 总库存价值
+    /// </summary>
+    [Display(Name = "总库存价值"), DisplayName("总库存价值")]
+    public virtual Decimal TotalValue { get; set; }
+
+    /// <summary>
+    /// 现有库存价值
+    /// </summary>
+    [Display(Name = "现有库存价值"), DisplayName("现有库存价值")]
+    public virtual Decimal CurrentTotalValue { get; set; }
+
+    /// <summary>
+    /// 入库价值
+    /// </summary>
+    [Display(Name = "入库价值"), DisplayName("入库价值")]
+    public virtual Decimal InventoryValue { get; set; }
+
+    /// <summary>
+    /// 出库价值
+    /// </summary>
+    [Display(Name = "出库价值"), DisplayName("出库价值")]
+    public virtual Decimal OutboundValue { get; set; }
+
+    /// <summary>
+    /// 废旧价值
+    /// </summary>
+    [Display(Name = "废旧价值"), DisplayName("废旧价值")]
+    public virtual Decimal ScrapValue { get; set; }
+
+    /// <summary>
+    /// 统计月份
+    /// </summary>
+    [Display(Name = "统计月份"), DisplayName("统计月份")]
+    public virtual DateTime Month { get; set; }
+}
