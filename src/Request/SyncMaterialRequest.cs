@@ -1,3 +1,4 @@
+using System.Text.Json.Serialization;
 using RenneVik.Enums;
 
 namespace RenneVik.Warehouse.Request;

@@ -43,7 +43,7 @@ public abstract class WriteWorkflowRecordBaseRequest : IRequest
 /// Status is typed by the enum TStatus, so the allowed values come from the type argument.
 /// </summary>
 [SuppressSniffer]
-public class WriteWorkflowRecordRequest<TStatus> : WriteWorkflowRecordBaseRequest where TStatus : Enum
+public class WriteWorkflowRecordRequest<TStatus> : WriteWorkflowRecordBaseRequest where TStatus : System.Enum
 {
     /// <summary>
     /// 流程状态

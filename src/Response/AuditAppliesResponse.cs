@@ -260,7 +260,7 @@ public class AuditAppliesResponse : BaseUnassignedReviewers
                     // For a 领用 request, no outbound record yet, or only a 暂存 one, still counts as
                     // not shipped. Example: approved with OutRecordType null gives true; approved
                     // with a completed outbound record gives false.
-                    if (OutRecordType == null || OutRecordType == OutRecordType.暂存)
+                    if (OutRecordType == null || OutRecordType == RenneVik.Enums.OutRecordType.暂存)
                     {
                         return true;
                     }

@@ -12,7 +12,7 @@ public interface IWorkflowRecordService : IService, ITransient
     /// <inheritdoc cref="WorkflowRecordService.WriteAsync{TStatus}(System.Collections.Generic.IEnumerable{RenneVik.Warehouse.Request.WriteWorkflowRecordRequest{TStatus}},System.Threading.CancellationToken)" />
     [DisplayName("写入操作流转记录")]
     Task<bool> WriteAsync<TStatus>(IEnumerable<WriteWorkflowRecordRequest<TStatus>> request,
-        CancellationToken cancellationToken = default) where TStatus : Enum;
+        CancellationToken cancellationToken = default) where TStatus : System.Enum;
 
     /// <inheritdoc cref="WorkflowRecordService.WriteAsync(System.Collections.Generic.IEnumerable{RenneVik.Warehouse.Request.WriteWorkflowRecordRequest},System.Threading.CancellationToken)" />
     [DisplayName("写入操作流转记录")]

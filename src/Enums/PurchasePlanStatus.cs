@@ -1,0 +1,39 @@
+using System.ComponentModel;
+
+namespace RenneVik.Enums;
+
+/// <summary>
+/// 采购计划状态
+/// </summary>
+public enum PurchasePlanStatus
+{
+    [Description("审核中")]
+    审核中 = 1,
+
+    [Description("通过")]
+    通过 = 2,
+
+    [Description("拒绝")]
+    拒绝 = 3,
+
+    [Description("超时关闭")]
+    超时关闭 = 4,
+
+    [Description("已出库")]
+    已出库 = 5,
+
+    [Description("确认领取")]
+    确认领取 = 6,
+
+    [Description("关闭")]
+    关闭 = 7,
+
+    [Description("采购中")]
+    采购中 = 8,
+
+    [Description("已入库")]
+    已入库 = 9,
+
+    [Description("已撤销申领")]
+    已撤销申领 = 10,
+}

@@ -1,0 +1,10 @@
+using System.ComponentModel;
+
+namespace RenneVik.Enums;
+
+/// <summary>
+/// 流转对象类型
+/// </summary>
+public enum SubjectType
+{
+}
