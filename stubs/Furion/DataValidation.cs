@@ -43,7 +43,7 @@ public sealed class DataValidationAttribute : ValidationAttribute
         {
             return ValidationResult.Success;
         }
-        var text = Convert.ToString(value, CultureInfo.InvariantCulture);
+        var text = value is null ? null : Convert.ToString(value, CultureInfo.InvariantCulture);
         foreach (var type in ValidationTypes)
         {
             var message = Check(type, text);
