@@ -96,10 +96,10 @@ public static class LocationExtension
         // 如果两个位置描述相同，直接返回加倍后的结果
         if (string.Equals(locationDesc, addition, StringComparison.Ordinal))
         {
-            // This shortcut must give the same result as the general path; it doubles every entry,
-            // including duplicate ids that the general path would first merge.
+            // This shortcut must give the same result as the general path, so duplicate ids are
+            // merged before every entry is doubled.
             return JsonSerializer.Serialize((JsonSerializer.Deserialize<List<TItem>>(locationDesc, JsonConstant.CacheSerializerOptions)
-                ?? []).Select(item =>
+                ?? []).Add([]).Select(item =>
                 {
                     var copy = item.ShallowCopy<TItem>();
                     copy.Num *= 2;

@@ -52,8 +52,8 @@ public class LocationExtensionTests
 
     [Theory]
     [InlineData("""[{"id":1,"num":2},{"id":2,"num":3}]""", """[{"id":1,"num":4},{"id":2,"num":6}]""")]
-    [InlineData("""[{"id":1,"num":2},{"id":1,"num":3}]""", """[{"id":1,"num":4},{"id":1,"num":6}]""")]
-    public void AddLocationDesc_doubles_equal_texts_entry_by_entry(string locationDesc, string expected)
+    [InlineData("""[{"id":1,"num":2},{"id":1,"num":3}]""", """[{"id":1,"num":10}]""")]
+    public void AddLocationDesc_doubles_equal_texts_as_the_general_path_does(string locationDesc, string expected)
     {
         Assert.Equal(expected, locationDesc.AddLocationDesc(locationDesc));
     }
