@@ -107,7 +107,7 @@ public class SimpleMaterialItem : IEntity
     /// </summary>
     [Display(Name = "二维码")]
     [DisplayName("二维码")]
-    public virtual string QrCode => $"ceneId=2&id={Id}";
+    public virtual string QrCode => $"sceneId=2&id={Id}";
 
     /// <summary>
     /// 项目ID

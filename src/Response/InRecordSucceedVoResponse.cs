@@ -114,7 +114,7 @@ namespace RenneVik.Warehouse.Response
 
         /// <summary>
         /// 材料二维码
-        /// 格式为：ceneId=2&amp;id={MCode}
+        /// 格式为：sceneId=2&amp;id={MCode}
         /// 其中：
         /// id={MCode}表示物料编码
         /// </summary>
@@ -123,9 +123,9 @@ namespace RenneVik.Warehouse.Response
         public virtual string QrCode
         {
             // Built on every read from MCode and has no setter, so it cannot be assigned. For
-            // example, MCode "M001" gives "ceneId=2&id=M001". A null MCode formats as an empty
-            // string, giving "ceneId=2&id=".
-            get { return string.Format("ceneId=2&id={0}", MCode); }
+            // example, MCode "M001" gives "sceneId=2&id=M001". A null MCode formats as an empty
+            // string, giving "sceneId=2&id=".
+            get { return string.Format("sceneId=2&id={0}", MCode); }
         }
     }
 }

@@ -58,9 +58,9 @@ public class DisplayTextTests
     }
 
     [Theory]
-    [InlineData("SimpleMaterialItem", "ceneId=2&id=7")]
+    [InlineData("SimpleMaterialItem", "sceneId=2&id=7")]
     [InlineData("InRecordFlows", "sceneId=2&id=7")]
-    [InlineData("InRecordSucceedVo", "ceneId=2&id=M001")]
+    [InlineData("InRecordSucceedVo", "sceneId=2&id=M001")]
     [InlineData("SummaryDetailVo", "sceneId=2&id=M001")]
     [InlineData("MaterialDetail", "sceneId=2&id=M001")]
     public void QrCode_texts_carry_the_scene_and_id(string getter, string expected)
