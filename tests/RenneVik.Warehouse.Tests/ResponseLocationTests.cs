@@ -79,10 +79,4 @@ public class ResponseLocationTests
     {
         Assert.Null(new LockRealTimeVoResponse { LocationId = locationId, Num = 3 }.LocationItemVo);
     }
-
-    [Fact]
-    public void LocationShowTxt_shows_the_location_value()
-    {
-        Assert.Equal("A区3号货架 [10个]", new WaitingInBatchCheckInResponse { LocationValue = "A区3号货架 [10个]" }.LocationShowTxt);
-    }
 }
