@@ -25,7 +25,7 @@ public class SimplePurchasePlanItem : IEntity
     /// </summary>
     [Display(Name = "预估单价")]
     [DisplayName("预估单价")]
-    [DataValidation(ValidationTypes.PositiveInteger)]
+    [DataValidation(ValidationPattern.AtLeastOne, ValidationTypes.PositiveInteger, ValidationTypes.PositiveDecimal)]
     public virtual decimal EstimatedSinglePrice { get; set; }
 
     /// <summary>

@@ -16,10 +16,21 @@ public enum ValidationTypes
     Money,
     /// <summary>A whole number above zero.</summary>
     PositiveInteger,
+    /// <summary>Any number above zero.</summary>
+    PositiveDecimal,
     /// <summary>A value that is present and not blank.</summary>
     Required,
     /// <summary>Empty text is accepted.</summary>
     AllowEmptyStrings
+}
+
+/// <summary>How the rules of one attribute combine.</summary>
+public enum ValidationPattern
+{
+    /// <summary>Every rule must hold.</summary>
+    AllOfThem,
+    /// <summary>One rule holding is enough.</summary>
+    AtLeastOne
 }
 
 /// <summary>Checks a member against one or more <see cref="ValidationTypes"/>.</summary>
@@ -27,9 +38,18 @@ public enum ValidationTypes
 public sealed class DataValidationAttribute : ValidationAttribute
 {
     public DataValidationAttribute(params object[] validationTypes)
+        : this(Furion.DataValidation.ValidationPattern.AllOfThem, validationTypes)
     {
+    }
+
+    public DataValidationAttribute(ValidationPattern validationPattern, params object[] validationTypes)
+    {
+        ValidationPattern = validationPattern;
         ValidationTypes = validationTypes.Cast<ValidationTypes>().ToArray();
     }
+
+    /// <summary>Whether all rules or at least one must hold.</summary>
+    public ValidationPattern ValidationPattern { get; }
 
     /// <summary>The rules checked, in order.</summary>
     public ValidationTypes[] ValidationTypes { get; }
@@ -44,17 +64,22 @@ public sealed class DataValidationAttribute : ValidationAttribute
             return ValidationResult.Success;
         }
         var text = value is null ? null : Convert.ToString(value, CultureInfo.InvariantCulture);
+        string? message = null;
         foreach (var type in ValidationTypes)
         {
-            var message = Check(type, text);
-            if (message is not null)
+            message = Check(type, text);
+            if ((message is null) == (ValidationPattern == Furion.DataValidation.ValidationPattern.AtLeastOne))
             {
-                var name = validationContext.DisplayName ?? validationContext.MemberName;
-                return new ValidationResult(string.Format(ErrorMessage ?? message, name),
-                    validationContext.MemberName is null ? null : [validationContext.MemberName]);
+                break;
             }
         }
-        return ValidationResult.Success;
+        if (message is null)
+        {
+            return ValidationResult.Success;
+        }
+        var name = validationContext.DisplayName ?? validationContext.MemberName;
+        return new ValidationResult(string.Format(ErrorMessage ?? message, name),
+            validationContext.MemberName is null ? null : [validationContext.MemberName]);
     }
 
     private static string? Check(ValidationTypes type, string? text)
@@ -66,6 +91,7 @@ public sealed class DataValidationAttribute : ValidationAttribute
             Furion.DataValidation.ValidationTypes.Integer when !isNumber || number != decimal.Truncate(number) => "{0} 必须是整数",
             Furion.DataValidation.ValidationTypes.Money when !isNumber || decimal.Round(number, 2) != number => "{0} 必须是金额（最多两位小数）",
             Furion.DataValidation.ValidationTypes.PositiveInteger when !isNumber || number <= 0 || number != decimal.Truncate(number) => "{0} 必须是正整数",
+            Furion.DataValidation.ValidationTypes.PositiveDecimal when !isNumber || number <= 0 => "{0} 必须是正数",
             Furion.DataValidation.ValidationTypes.Required when string.IsNullOrWhiteSpace(text) => "{0} 不能为空",
             Furion.DataValidation.ValidationTypes.AllowEmptyStrings when text is null => "{0} 不能为空",
             _ => null

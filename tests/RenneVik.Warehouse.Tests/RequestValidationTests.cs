@@ -49,14 +49,14 @@ public class RequestValidationTests
 
     [Theory]
     [InlineData("3", true)]
+    [InlineData("1.5", true)]
     [InlineData("0", false)]
     [InlineData("-2", false)]
-    [InlineData("1.5", false)]
-    public void PositiveInteger_accepts_only_whole_numbers_above_zero(string price, bool valid)
+    public void Estimated_price_accepts_whole_and_fractional_numbers_above_zero(string price, bool valid)
     {
         var results = Validate(new SimplePurchasePlanItem { EstimatedSinglePrice = ToDecimal(price)!.Value });
 
-        Assert.Equal(valid ? null : "预估单价 必须是正整数", results.SingleOrDefault()?.ErrorMessage);
+        Assert.Equal(valid ? null : "预估单价 必须是正数", results.SingleOrDefault()?.ErrorMessage);
     }
 
     [Theory]
