@@ -42,7 +42,7 @@ public static class LocationExtension
         }
         // The result keeps first-seen id order and may contain zero or negative quantities;
         // nothing is filtered out on addition.
-        return ((IEnumerable<TItem>)dict.Values ?? []).ToList();
+        return dict.Values.ToList();
     }
     /// <summary>
     /// Subtracts quantities per location id. Example: [{1,5},{2,3}] minus [{1,5},{3,2}] gives
