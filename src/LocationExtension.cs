@@ -71,7 +71,7 @@ public static class LocationExtension
             if (item is not null)
                 MergeItem(dict, item, false);
         }
-        return (FilterNonPositiveItems(dict) ?? []).ToList();
+        return FilterZeroItems(dict).ToList();
     }
     /// <summary>
     /// 添加两个位置描述中的物品数量
@@ -383,13 +383,11 @@ public static class LocationExtension
     /// <summary>
     /// 过滤数量为零的物品
     /// </summary>
-    private static IEnumerable<TItem> FilterNonPositiveItems<TItem>(Dictionary<long, TItem> dict)
+    private static IEnumerable<TItem> FilterZeroItems<TItem>(Dictionary<long, TItem> dict)
         where TItem : SimpleLocationItem
     {
         foreach (var item in dict.Values)
         {
-            // This keeps negative quantities and removes only exact zeros, despite the method's
-            // name.
             if (item.Num != decimal.Zero)  // 只保留数量不为0的物品（允许负数）
             {
                 yield return item;
