@@ -7,7 +7,7 @@ namespace RenneVik.Warehouse.Request
 {
     /// <summary>
     /// Monthly usage sync entry. The three ids must be at least 1, so a missing or zero id fails
-    /// validation; the shared error message speaks of quantity even for ids.
+    /// validation.
     /// </summary>
     public class BaseSyncMaterialRequest : IRequest, IEntity
     {
@@ -16,7 +16,7 @@ namespace RenneVik.Warehouse.Request
         /// </summary>
         [DisplayName("项目ID"), Display(Name = "项目ID")]
         [Required]
-        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue, ErrorMessage = "数量必须大于0")]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue, ErrorMessage = "{0}必须大于0")]
         public virtual long ProjectId { get; set; }
 
         /// <summary>
@@ -24,7 +24,7 @@ namespace RenneVik.Warehouse.Request
         /// </summary>
         [DisplayName("映射表ID"), Display(Name = "映射表ID")]
         [Required]
-        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue, ErrorMessage = "数量必须大于0")]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue, ErrorMessage = "{0}必须大于0")]
         public virtual long BMMId { get; set; }
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace RenneVik.Warehouse.Request
         /// </summary>
         [DisplayName("物资ID"), Display(Name = "物资ID")]
         [Required]
-        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue, ErrorMessage = "数量必须大于0")]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue, ErrorMessage = "{0}必须大于0")]
         public virtual long MaterialId { get; set; }
 
         /// <summary>

@@ -12,7 +12,7 @@ public enum ValidationTypes
     Numeric,
     /// <summary>A whole number.</summary>
     Integer,
-    /// <summary>An amount with at most two decimal places.</summary>
+    /// <summary>A non-negative amount with at most two decimal places.</summary>
     Money,
     /// <summary>A whole number above zero.</summary>
     PositiveInteger,
@@ -89,7 +89,7 @@ public sealed class DataValidationAttribute : ValidationAttribute
         {
             Furion.DataValidation.ValidationTypes.Numeric when !isNumber => "{0} 必须是数值",
             Furion.DataValidation.ValidationTypes.Integer when !isNumber || number != decimal.Truncate(number) => "{0} 必须是整数",
-            Furion.DataValidation.ValidationTypes.Money when !isNumber || decimal.Round(number, 2) != number => "{0} 必须是金额（最多两位小数）",
+            Furion.DataValidation.ValidationTypes.Money when !isNumber || number < 0 || decimal.Round(number, 2) != number => "{0} 必须是金额（最多两位小数）",
             Furion.DataValidation.ValidationTypes.PositiveInteger when !isNumber || number <= 0 || number != decimal.Truncate(number) => "{0} 必须是正整数",
             Furion.DataValidation.ValidationTypes.PositiveDecimal when !isNumber || number <= 0 => "{0} 必须是正数",
             Furion.DataValidation.ValidationTypes.Required when string.IsNullOrWhiteSpace(text) => "{0} 不能为空",

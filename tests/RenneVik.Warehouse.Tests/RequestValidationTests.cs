@@ -39,8 +39,9 @@ public class RequestValidationTests
     [Theory]
     [InlineData("12.34", null)]
     [InlineData("12.345", "预估单价 必须是金额（最多两位小数）")]
+    [InlineData("-5", "预估单价 必须是金额（最多两位小数）")]
     [InlineData(null, "预估单价 必须是金额（最多两位小数）")]
-    public void Money_accepts_two_decimals_and_rejects_null_without_allowing_it(string? price, string? error)
+    public void Money_accepts_two_decimals_and_rejects_negatives_and_null_without_allowing_it(string? price, string? error)
     {
         var results = Validate(new PurchasePlanItem { EstimatedSinglePrice = ToDecimal(price) });
 
@@ -85,6 +86,14 @@ public class RequestValidationTests
 
         Assert.Equal(valid, results.Count == 0);
         Assert.All(results, r => Assert.Contains("班组ID", r.ErrorMessage));
+    }
+
+    [Fact]
+    public void A_zero_sync_id_is_reported_by_its_name()
+    {
+        var error = Assert.Single(Validate(new BaseSyncMaterialRequest { BMMId = 1, MaterialId = 1 }));
+
+        Assert.Equal("项目ID必须大于0", error.ErrorMessage);
     }
 
     [Fact]
