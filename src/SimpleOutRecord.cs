@@ -54,10 +54,10 @@ public class SimpleOutRecord : Generic.BaseMaterialItem, ILocationDesc<string>, 
     public virtual string Usage { get; set; }
 
     /// <summary>
-    ///  存放地/仓库号 入库数量
+    ///  存放地/仓库号 出库数量
     /// </summary>
-    [Display(Name = "存放地/仓库号 入库数量")]
-    [DisplayName("存放地/仓库号 入库数量")]
+    [Display(Name = "存放地/仓库号 出库数量")]
+    [DisplayName("存放地/仓库号 出库数量")]
     [Newtonsoft.Json.JsonIgnore]
     [JsonIgnore]
     public virtual string LocationDesc { get; set; }

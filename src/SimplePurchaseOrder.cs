@@ -13,10 +13,10 @@ namespace RenneVik.Warehouse;
 public class SimplePurchaseOrder : IEntity
 {
     /// <summary>
-    /// 采购计划 ID
+    /// 采购订单 ID
     /// </summary>
-    [Display(Name = "采购计划 ID", Description = "采购计划的唯一标识符")]
-    [DisplayName("采购计划 ID")]
+    [Display(Name = "采购订单 ID", Description = "采购订单的唯一标识符")]
+    [DisplayName("采购订单 ID")]
     public virtual long Id { get; set; }
 
     /// <summary>

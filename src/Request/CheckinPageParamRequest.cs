@@ -31,7 +31,7 @@ public class CheckinPageParamRequest : RenneVik.Request.PageRequest
     ///  验收结果：2部分验收，3全部验收
     /// </summary>
     [DataAnnotations.DisplayAttribute(Name = "验收结果：2部分验收，3全部验收")]
-    [DisplayName("验验收结果：2部分验收，3全部验收")]
+    [DisplayName("验收结果：2部分验收，3全部验收")]
     public virtual CheckInResult? CheckinResult { get; set; }
     
     /// <summary>

@@ -70,9 +70,9 @@ public class SetDamageRecordRequest : IBaseId, IEntity, IProjectId, IRequest
     public virtual string? Remark { get; set; }
 
     /// <summary>
-    /// 盘点时间
+    /// 创建时间
     /// </summary>
-    [Display(Name = "盘点时间"), DisplayName("盘点时间")]
+    [Display(Name = "创建时间"), DisplayName("创建时间")]
     public virtual DateTime CreateTime { get; set; }
 
     /// <summary>

@@ -42,9 +42,9 @@ public class SetLockRealtimeRequest : IEntity, IBaseId, IProjectId, IRequest
     public virtual long LocationId { get; set; }
 
     /// <summary>
-    /// 位置id
+    /// 材料id
     /// </summary>
-    [DisplayName("位置id"), Display(Name = "位置id")]
+    [DisplayName("材料id"), Display(Name = "材料id")]
     public virtual long MaterialNameListId { get; set; }
 
     /// <summary>

@@ -51,10 +51,10 @@ public class SetNoticesRequest : INotes, IBaseId, IOwnerId, IProjectId, IRequest
     public virtual long OwnerId { get; set; }
 
     /// <summary>
-    /// 企业ID
+    /// 项目ID
     /// </summary>
-    [Display(Name = "企业ID")]
-    [DisplayName("企业ID")]
+    [Display(Name = "项目ID")]
+    [DisplayName("项目ID")]
     public virtual long ProjectId { get; set; }
 
     /// <summary>

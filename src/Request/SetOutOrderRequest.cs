@@ -18,8 +18,8 @@ public class SetOutOrderRequest : IBaseId, IRequest
     /// <summary>
     /// 出库单编码
     /// </summary>
-    [Display(Name = "入库单编号")]
-    [DisplayName("入库单编号")]
+    [Display(Name = "出库单编号")]
+    [DisplayName("出库单编号")]
     public virtual string OrderNo { get; set; }
     
     /// <summary>

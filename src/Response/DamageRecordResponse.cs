@@ -83,8 +83,8 @@ public class DamageRecordResponse : IProjectId, IEntity, IResponse
     /// <summary>
     /// 创建时间
     /// </summary>
-    [Display(Name = "盘点时间")]
-    [DisplayName("盘点时间")]
+    [Display(Name = "创建时间")]
+    [DisplayName("创建时间")]
     public virtual DateTime CreateTime { get; set; }
 
     /// <summary>

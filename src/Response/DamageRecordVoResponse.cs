@@ -142,7 +142,7 @@ public class DamageRecordVoResponse : IResponse, IEntity
     /// <summary>
     /// 创建时间
     /// </summary>
-    [Display(Name = "盘点时间")]
-    [DisplayName("盘点时间")]
+    [Display(Name = "创建时间")]
+    [DisplayName("创建时间")]
     public virtual DateTime CreateTime { get; set; }
 }

@@ -262,10 +262,10 @@ public class InventoryDataVoResponse : IResponse
     public virtual decimal? WarningNumYellow { get; set; }
 
     /// <summary>
-    /// 否黄色告警：1是，0否
+    /// 是否黄色告警：1是，0否
     /// </summary>
-    [Display(Name = "否黄色告警：1是，0否")]
-    [DisplayName("否黄色告警：1是，0否")]
+    [Display(Name = "是否黄色告警：1是，0否")]
+    [DisplayName("是否黄色告警：1是，0否")]
     [ExcelIgnore]
     public virtual int IsWarningYellow { get; set; }
 

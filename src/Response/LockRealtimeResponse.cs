@@ -50,8 +50,8 @@ public class LockRealtimeResponse : IProjectId, IEntity, IResponse
     /// <summary>
     /// 材料清单id
     /// </summary>
-    [DisplayName("位置id")]
-    [Display(Name = "位置id")]
+    [DisplayName("材料清单id")]
+    [Display(Name = "材料清单id")]
     public virtual long MaterialNameListId { get; set; }
 
     /// <summary>

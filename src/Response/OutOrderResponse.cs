@@ -22,10 +22,10 @@ namespace RenneVik.Warehouse.Response
         public virtual long Id { get; set; }
 
         /// <summary>
-        /// 入库单编号
+        /// 出库单编号
         /// </summary>
-        [Display(Name = "入库单编号")]
-        [DisplayName("入库单编号")]
+        [Display(Name = "出库单编号")]
+        [DisplayName("出库单编号")]
         public virtual string OrderNo { get; set; }
 
         /// <summary>

@@ -6,9 +6,8 @@ namespace RenneVik.Warehouse.Response;
 /// <summary>
 /// Header of an unordered purchase order, combining supplier, client and delivery details with the
 /// merged line items. The MaxLength values describe length limits only when something validates
-/// against them; the attributes alone do not trim or reject anything. ProviderName carries the
-/// label "供应商 ID", the same as ProviderId, so screens and exports that read the labels show two
-/// columns with one heading. OrderDate, ExpectedDate and ExpiryDate are non-nullable, so an unset
+/// against them; the attributes alone do not trim or reject anything. OrderDate, ExpectedDate
+/// and ExpiryDate are non-nullable, so an unset
 /// date serializes as DateTime.MinValue rather than null. Items has no initializer and stays null
 /// until assigned, so callers should check it before enumerating. TotalPrice is not worked out from
 /// Items here and is only as current as whoever sets it. ProviderId and ProjectId are non-nullable
@@ -41,8 +40,8 @@ public class UnorderedProcurementDeepeningResponse : IResponse
     /// <summary>
     /// 供应商名称
     /// </summary>
-    [Display(Name = "供应商 ID")]
-    [DisplayName("供应商 ID")]
+    [Display(Name = "供应商名称")]
+    [DisplayName("供应商名称")]
     public virtual string ProviderName { get; set; }
 
     /// <summary>

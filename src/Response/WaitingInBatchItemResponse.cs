@@ -19,10 +19,10 @@ namespace RenneVik.Warehouse.Response
         public virtual long PurchaseBatchId { get; set; }
 
         /// <summary>
-        /// 批次/订单 ID
+        /// 批次/订单号
         /// </summary>
-        [Display(Name = "批次/订单 ID")]
-        [DisplayName("批次/订单 ID")]
+        [Display(Name = "批次/订单号")]
+        [DisplayName("批次/订单号")]
         public virtual string BatchNo { get; set; }
         /// <summary>
         /// 全部合格数
@@ -31,10 +31,10 @@ namespace RenneVik.Warehouse.Response
         [DisplayName("全部合格")]
         public virtual decimal AllPassNum { get; set; }
         /// <summary>
-        /// 顶部汇总统计数据:已清点数
+        /// 验收状态
         /// </summary>
-        [Display(Name = "顶部汇总统计数据:已清点数")]
-        [DisplayName("顶部汇总统计数据:已清点数")]
+        [Display(Name = "验收状态")]
+        [DisplayName("验收状态")]
         public virtual CheckInStatus CheckinState { get; set; }
 
         /// <summary>

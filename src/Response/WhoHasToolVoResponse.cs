@@ -46,8 +46,8 @@ namespace RenneVik.Warehouse.Response
         /// <summary>
         /// 性别
         /// </summary>
-        [Display(Name = "姓别:1男;0女", Description = "姓别:1男;0女")]
-        [DisplayName("姓别:1男;0女")]
+        [Display(Name = "性别:1男;0女", Description = "性别:1男;0女")]
+        [DisplayName("性别:1男;0女")]
         public virtual int Sex { get; set; }
 
 

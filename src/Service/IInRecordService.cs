@@ -103,10 +103,10 @@ public interface IInRecordService : IService, ITransient
         CancellationToken cancellationToken = default);
 
     /// <summary>
-    /// Shares the display name of the paged method above but returns a file built from the same
-    /// filter.
+    /// Exports the value detail lines for inbound stock as a file built from the same filter as the
+    /// paged method above.
     /// </summary>
-    [DisplayName("获取入库价值明细")]
+    [DisplayName("导出入库价值明细")]
     Task<FileResult> ExportDetailItemsAsync(InventoryValueDetailRequest request,
         CancellationToken cancellationToken = default);
 

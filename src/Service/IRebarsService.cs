@@ -12,7 +12,7 @@ namespace RenneVik.Warehouse.Service;
 public interface IRebarsService : IService, ITransient
 {
     /// <inheritdoc cref="RebarsService.BatchCreateAsync(System.Collections.Generic.IEnumerable{RenneVik.Warehouse.Request.AddRebarsRequest},System.Threading.CancellationToken)" />
-    [DisplayName("批量添加混凝土物料信息")]
+    [DisplayName("批量添加钢筋物料信息")]
     Task<bool> BatchCreateAsync(IEnumerable<AddRebarsRequest> request, CancellationToken cancellationToken = default);
 
 
